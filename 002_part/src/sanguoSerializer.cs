@@ -7,7 +7,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
   /// step with that list: reordering, inserting or removing a type shifts every later key and sends
   /// data to the wrong reader.
   /// </summary>
-  protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+  protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
     switch (key) {
       // An unknown key yields null rather than throwing, so a key outside the range 0 to 275
       // surfaces to the caller as a missing object, not as an exception.
