@@ -12,7 +12,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
       // An unknown key yields null rather than throwing, so a key outside the range 0 to 275
       // surfaces to the caller as a missing object, not as an exception.
       default: return null;
-      // The cast is unchecked in meaning: a value of the wrong type for its key throws
+      // The cast is checked: a value of the wrong type for its key throws
       // InvalidCastException here before any bytes are consumed.
       case 0: return Read((point2)value, source);
       case 1: return Read((NCSLogin)value, source);
@@ -312,7 +312,7 @@ public sealed partial class sanguoSerializer : ProtoBuf.Meta.TypeModel {
     // A null value cannot be unboxed into EPlayerAssetType, so it is replaced with the type's
     // default instance. A non-null value is unboxed as it arrives, and the result is boxed again
     // when returned.
-    if ((value != null))
+    if (value != null)
       return Read((EPlayerAssetType)value, source);
     else
       return Read(new EPlayerAssetType(), source);
